@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using ProtoBuf;
 
 namespace MyProtocol
@@ -43,17 +44,20 @@ namespace MyProtocol
 		/// 种族类型
 		/// </summary>
 		[ProtoMember(7)]
+		[DefaultValue((int)enum_种族.人类)]
 		public int phyle = (int)enum_种族.人类;
 		/// <summary>
 		/// 卡牌牌型
 		/// </summary>
 		[ProtoMember(8)]
+		[DefaultValue((int)enum_卡牌类型.随从)]
 		public int cardType = (int)enum_卡牌类型.随从;
 
 		/// <summary>
 		/// 卡牌
 		/// </summary>
 		[ProtoMember(9)]
+		[DefaultValue("1")]
 		public string cardBack = "1";
 		/// <summary>
 		/// 默认是当前玩家的牌背，服务器端发给对手时，会设定此值
@@ -84,6 +88,7 @@ namespace MyProtocol
 		/// 稀有程度
 		/// </summary>
 		[ProtoMember(15)]
+		[DefaultValue((int)enum_稀有程度.白色)]
 		public int Rarity = (int)enum_稀有程度.白色;
 		/// <summary>
 		/// 卡牌大图片名称
@@ -100,6 +105,7 @@ namespace MyProtocol
 		public string PlayPoint = "";
 
 		[ProtoMember(20)]
+		[DefaultValue(true)]
 		public bool _出牌时是否显示  = true;
 
 

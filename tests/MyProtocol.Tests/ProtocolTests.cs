@@ -113,5 +113,15 @@ namespace MyProtocol.Tests
 
 			Assert.Equal(Values(card), Values(ProtoRoundTrip(card)));
 		}
+
+		[Fact]
+		public void J8_ZeroAndDefaultValuesSurviveProtobuf()
+		{
+			var zero = new Card_Client { phyle = (int)enum_种族.无, _出牌时是否显示 = false };
+			var defaults = new Card_Client();
+
+			Assert.Equal(Values(zero), Values(ProtoRoundTrip(zero)));
+			Assert.Equal(Values(defaults), Values(ProtoRoundTrip(defaults)));
+		}
 	}
 }

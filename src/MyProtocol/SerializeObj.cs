@@ -1,6 +1,8 @@
 using System;
 
+using System.Collections.Generic;
 using System.IO;
+using System.Reflection;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 namespace MyProtocol
@@ -47,6 +49,7 @@ namespace MyProtocol
                 MemoryStream stream = new MemoryStream(buffer);
 
                 IFormatter formatter = new BinaryFormatter();
+                formatter.Binder = new ProtocolBinder();
 
                 obj = formatter.Deserialize(stream);
 
@@ -59,6 +62,36 @@ namespace MyProtocol
             }
 
             return obj;
+        }
+
+        /// <summary>
+        /// 反序列化时只允许协议里的类型及其用到的基本类型和集合
+        /// </summary>
+        class ProtocolBinder : SerializationBinder
+        {
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                Type type = Type.GetType(typeName + ", " + assemblyName, name => Assembly.Load(name.Name), null, true);
+                if (!Allowed(type))
+                    throw new SerializationException("不允许的类型:" + type.FullName);
+                return type;
+            }
+
+            static bool Allowed(Type type)
+            {
+                if (type.IsArray)
+                    return Allowed(type.GetElementType());
+                if (type.IsGenericType)
+                {
+                    Type define = type.GetGenericTypeDefinition();
+                    if (define != typeof(List<>) && define != typeof(Dictionary<,>) && define != typeof(KeyValuePair<,>)
+                        && !(define.Namespace == "System.Collections.Generic" && define.Name.EndsWith("EqualityComparer`1")))
+                        return false;
+                    return Array.TrueForAll(type.GetGenericArguments(), Allowed);
+                }
+                return type.IsPrimitive || type.IsEnum || type == typeof(string) || type == typeof(decimal) || type == typeof(DateTime)
+                    || type.Assembly == typeof(SerializeObj).Assembly;
+            }
         }
     }//SerializeObj
 }

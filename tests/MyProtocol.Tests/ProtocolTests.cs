@@ -28,6 +28,8 @@ namespace MyProtocol.Tests
 			Assert.Equal(new object[] { 8, 3, "火球", 20 }, new object[] { moPai.playerID, moPai.NewCard.RunTimeID, moPai.NewCard.Name, moPai.ReadyCards_Count });
 			var soldier = Assert.Single(Assert.IsType<Data_Event6>(back.events[2]).随从对象);
 			Assert.Equal(new object[] { 5, 2, true }, new object[] { soldier.RunTimeID, soldier.最终攻击力, soldier.buff.嘲讽特性 });
+			var jobs = new Player_职业 { list_Job = new System.Collections.Generic.Dictionary<int, decimal> { { 2, 1.5m } } };
+			Assert.Equal(1.5m, ((Player_职业)SerializeObj.Desrialize(SerializeObj.Serialize(jobs))).list_Job[2]);
 		}
 
 		[Fact]
@@ -35,6 +37,7 @@ namespace MyProtocol.Tests
 		{
 			Assert.StartsWith("反序列化失败,原因:", Assert.Throws<Exception>(() => SerializeObj.Desrialize(new byte[] { 1, 2, 3 })).Message);
 			Assert.StartsWith("序列化失败,原因:", Assert.Throws<Exception>(() => SerializeObj.Serialize(new NotSerializable())).Message);
+			Assert.StartsWith("反序列化失败,原因:", Assert.Throws<Exception>(() => SerializeObj.Desrialize(SerializeObj.Serialize(new System.Text.StringBuilder("x")))).Message);
 		}
 
 		[Fact]

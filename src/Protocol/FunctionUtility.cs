@@ -55,13 +55,13 @@ namespace MyProtocol
 		/// <returns>得到的碎片数量</returns>
 		public static int get_分解得碎片(int card等级)
 		{
-			if (card等级 == 1)
+			if (card等级 == (int)enum_稀有程度.橙色)
 				return 200;
-			if (card等级 == 2)
+			if (card等级 == (int)enum_稀有程度.紫色)
 				return 50;
-			if (card等级 == 3)
+			if (card等级 == (int)enum_稀有程度.蓝色)
 				return 10;
-			if (card等级 == 4)
+			if (card等级 == (int)enum_稀有程度.白色)
 				return 5;
 			return 0;
 		}
@@ -73,13 +73,13 @@ namespace MyProtocol
 		/// <returns>需要的碎片数量</returns>
 		public static int get_合成需碎片(int card等级)
 		{
-			if (card等级 == 1)
+			if (card等级 == (int)enum_稀有程度.橙色)
 				return 1000;
-			if (card等级 == 2)
+			if (card等级 == (int)enum_稀有程度.紫色)
 				return 200;
-			if (card等级 == 3)
+			if (card等级 == (int)enum_稀有程度.蓝色)
 				return 50;
-			if (card等级 == 4)
+			if (card等级 == (int)enum_稀有程度.白色)
 				return 20;
 			return 9999999;
 		}
